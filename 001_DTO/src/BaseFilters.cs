@@ -1,0 +1,12 @@
+namespace DTO
+{
+    public abstract class BaseFilters
+    {
+        /// <summary>
+        /// It has no members. Only derived types can create it.
+        /// </summary>
+        protected BaseFilters()
+        {
+        }
+    }
+}

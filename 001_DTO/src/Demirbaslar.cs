@@ -1,0 +1,14 @@
+using Enums;
+using Tools;
+
+namespace DTO
+{
+    public class Demirbaslar : BaseEnvanter
+    {
+        /// <summary>
+        /// Sets the asset kind to Demirbas. Only the base constructor receives it.
+        /// </summary>
+        public Demirbaslar() : base(VarlikTuru.Demirbas) { }
+ 
+    }
+}

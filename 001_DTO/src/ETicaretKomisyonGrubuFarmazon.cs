@@ -1,0 +1,12 @@
+using Enums;
+
+namespace DTO
+{
+    /// <summary>
+    /// Farmazon commission group.
+    /// </summary>
+    public class ETicaretKomisyonGrubuFarmazon : AbsETicaretKomisyonGrubu
+    {
+        public ETicaretKomisyonGrubuFarmazon() : base(ETicaretSitesi.Farmazon) { }
+    }
+}

@@ -1,0 +1,9 @@
+using Enums;
+
+namespace DTO
+{
+    public class EgitimModuluAciklama : DTO.AbsEgitimModuluIcerik
+    {
+        public EgitimModuluAciklama() : base(EgitimModuluIcerikTipi.Aciklama) { }
+    }
+}

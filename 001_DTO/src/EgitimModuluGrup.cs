@@ -1,0 +1,7 @@
+namespace DTO
+{
+    public class EgitimModuluGrup : Base
+    {
+        public virtual string Adi { get; set; }
+    }
+}

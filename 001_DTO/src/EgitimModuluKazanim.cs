@@ -1,0 +1,9 @@
+using Enums;
+
+namespace DTO
+{
+    public class EgitimModuluKazanim : DTO.AbsEgitimModuluIcerik
+    {
+        public EgitimModuluKazanim() : base(EgitimModuluIcerikTipi.Kazanim) { }
+    }
+}

@@ -1,0 +1,9 @@
+using Enums;
+
+namespace DTO
+{
+    public class EgitimModuluOlcmeDegerlendirme : DTO.AbsEgitimModuluIcerik
+    {
+        public EgitimModuluOlcmeDegerlendirme() : base(EgitimModuluIcerikTipi.OlcmeDegerlendirme) { }
+    }
+}

@@ -1,0 +1,13 @@
+namespace DTO
+{
+    public enum FarmazonOrderState
+    {
+        TumSiparisler,
+        SaticiOnayiBekliyor,
+        KargolanmasiBekleniyor,
+        Kargoda,
+        Tamamlandi,
+        IptalEdildi,
+        AliciOnayiBekliyor
+    }
+}

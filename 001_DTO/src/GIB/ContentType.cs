@@ -1,0 +1,9 @@
+namespace DTO.GIB
+{
+    public enum ContentType
+    {
+        PDF,
+        XML,
+        ZIP
+    }
+}

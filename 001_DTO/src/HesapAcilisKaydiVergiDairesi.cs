@@ -1,0 +1,14 @@
+using DTO.Int;
+
+namespace DTO
+{
+    /// <summary>
+    /// Opening entry for a tax office account.
+    /// </summary>
+    public class HesapAcilisKaydiVergiDairesi : AbsHesapAcilisKaydi
+    {
+        public HesapAcilisKaydiVergiDairesi() : base(Enums.HesapTipi.VergiDairesi)
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using Enums;
+
+namespace DTO
+{
+    /// <summary>
+    /// Calibrator row whose BelgeTipi is always KalibrasyonSertifikasi.
+    /// </summary>
+    public class KalibrasyonBelgeKalibratorKalibrasyonSertifikasi : BaseKalibrasyonBelgeKalibrator
+    {
+        public KalibrasyonBelgeKalibratorKalibrasyonSertifikasi()
+            : base(KalibrasyonBelgeTipi.KalibrasyonSertifikasi) { }
+    }
+}

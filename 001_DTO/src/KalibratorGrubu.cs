@@ -1,0 +1,14 @@
+using DTO.Int;
+using Tool.CustomConverter;
+
+namespace DTO
+{
+    /// <summary>
+    /// Named, activatable group of calibrators.
+    /// </summary>
+    public class KalibratorGrubu: Base, ITanim
+    {
+        public virtual string Adi { set; get; }
+        public virtual bool IsAktif { set; get; }
+    }
+}

@@ -1,0 +1,10 @@
+using DTO.Int;
+using Enums;
+
+namespace DTO
+{
+    public class OnSiparisSatisDetay: BaseBelgeTicariOnSiparisDetay<OnSiparisSatis,OnSiparisSatisDetay>
+    {
+        public OnSiparisSatisDetay() : base() { }
+    }
+}

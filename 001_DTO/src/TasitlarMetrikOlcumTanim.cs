@@ -1,0 +1,14 @@
+namespace DTO
+{
+    /// <summary>
+    /// Measurement definition for vehicles.
+    /// </summary>
+    public class TasitlarMetrikOlcumTanim : BaseEnvanterMetrikOlcumTanim
+    {
+        public TasitlarMetrikOlcumTanim()
+            : base(Enums.VarlikTuru.Tasit)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace DTO
+{
+    /// <summary>
+    /// Measurement definition for facilities, machines and devices.
+    /// </summary>
+    public class TesisMakineveCihazlarMetrikOlcumTanim : BaseEnvanterMetrikOlcumTanim
+    {
+        public TesisMakineveCihazlarMetrikOlcumTanim()
+            : base(Enums.VarlikTuru.Tesis_Makine_Cihaz)
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace DTO
+{
+    /// <summary>
+    /// Image link of a marketplace product.
+    /// </summary>
+    public class TrendyolImage
+    {
+        public string url { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using DTO.Int;
+
+namespace DTO
+{
+    public class VergiDairesi : Core, IKart
+    {
+        public virtual string Sehir_Id { get; set; }
+        public virtual string Sehir_Adi { get; set; }
+        /// <summary>
+        /// Code is the record Id, so changing Kodu changes the identity.
+        /// </summary>
+        public virtual string Kodu { get { return Id; } set { Id = value; } }
+        public virtual string Adi { get; set; }
+        public virtual bool IsAktif { get; set; }
+    }
+}

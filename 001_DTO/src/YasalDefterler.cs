@@ -1,0 +1,12 @@
+namespace DTO
+{
+    /// <summary>
+    /// Has no members; its constructor does nothing.
+    /// </summary>
+    public class YasalDefterler
+    {        
+        public YasalDefterler()
+        {            
+        }
+    }
+}
