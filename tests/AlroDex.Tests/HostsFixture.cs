@@ -1,0 +1,25 @@
+using System;
+using Hosts;
+using Xunit;
+
+namespace AlroDex.Tests
+{
+    /// <summary>Starts the stand-in servers once for every test that needs them (App.config points the libraries at them).</summary>
+    public class HostsFixture : IDisposable
+    {
+        public HostServer Host { get; private set; }
+
+        public HostsFixture()
+        {
+            Host = HostServer.Start(HostServer.DefaultPort);
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
+        }
+    }
+
+    [CollectionDefinition("hosts")]
+    public class HostsCollection : ICollectionFixture<HostsFixture> { }
+}
