@@ -5,7 +5,7 @@ namespace Tools {
     /// The cookie names and folder paths are const, so they are copied into calling assemblies at
     /// compile time, and changing them needs those callers rebuilt.
     /// </summary>
-    public static class GlobalConstants {
+    public static partial class GlobalConstants {
         public const string _sistemUserInfo = "sis";
 
         public const string MachineTokenCookieName = "__mt";
@@ -31,9 +31,13 @@ namespace Tools {
                 return string.Format("{0}/Kullanici", accountURL);
             }
         }
+        /// <summary>
+        /// appSettings apiURL when set, so a run can point at another server.
+        /// </summary>
         public static string apiURL {
             get {
-                return "https://api.ledgerhub.example/api";
+                string url = System.Configuration.ConfigurationManager.AppSettings["apiURL"];
+                return string.IsNullOrEmpty(url) ? "https://api.ledgerhub.example/api" : url;
             }
         }
         public static string loginURL(Enums.LoginType loginType) {
