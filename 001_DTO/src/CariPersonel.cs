@@ -1,9 +1,7 @@
 using System;
 using Enums;
 using System.Linq.Expressions;
-using Localization.Base;
 using DTO.Int;
-using Xml;
 using Tool;
 
 namespace DTO

@@ -1,7 +1,5 @@
 using Enums;
-using Localization.Base;
 using DTO.Int;
-using Xml;
 using Tool;
 
 namespace DTO

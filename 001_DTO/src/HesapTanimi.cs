@@ -1,7 +1,5 @@
 using DTO.Int;
 using Enums;
-using Localization.Base;
-using Xml;
 using Tool;
 
 namespace DTO

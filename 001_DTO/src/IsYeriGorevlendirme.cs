@@ -1,7 +1,5 @@
 using Enums;
 using System.Linq.Expressions;
-using Localization.Base;
-using Xml;
 using Tool;
 
 namespace DTO

@@ -1,10 +1,8 @@
 using DTO.Int;
 using Enums;
-using Localization.Base;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Xml;
 using Tool;
 using Newtonsoft.Json;
 

@@ -43,5 +43,24 @@ namespace DTO
         public virtual string Sorumlu { get; set; }
         public virtual string Nezaretci { get; set; }
         public virtual string UygunsuzlukSebebi { get; set; }
+
+        /// <summary>
+        /// The members below are named as the signing listing (KalibrasyonSertifikasiListele)
+        /// sends and reads them. tcKimlikNo and tip go out with the request; id and p (the stored
+        /// file) come back with each certificate.
+        /// </summary>
+        public virtual int id { get; set; }
+        public virtual string tcKimlikNo { get; set; }
+        public virtual int tip { get; set; }
+        public virtual KalibrasyonSertifikasiDosya p { get; set; }
+    }
+
+    /// <summary>
+    /// Stored file of a certificate: the file name and the id of the folder it is kept under.
+    /// </summary>
+    public class KalibrasyonSertifikasiDosya
+    {
+        public virtual string dosyaAdi { get; set; }
+        public virtual string dosyaId { get; set; }
     }
 }

@@ -3,7 +3,6 @@ using Localization;
 using System.Xml.Serialization;
 
 using Enums;
-using Tool.CustomConverter;
 
 namespace DTO
 {

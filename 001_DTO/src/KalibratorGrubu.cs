@@ -1,5 +1,4 @@
 using DTO.Int;
-using Tool.CustomConverter;
 
 namespace DTO
 {

@@ -1,5 +1,3 @@
-using Localization.Base;
-using Xml;
 using Tool;
 using Enums;
 

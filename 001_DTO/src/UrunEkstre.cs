@@ -1,8 +1,6 @@
 using DTO.Int;
 using Enums;
-using Localization.Base;
 using System;
-using Xml;
 using Tool;
 
 namespace DTO

@@ -1,9 +1,7 @@
 using DTO.Int;
 using Enums;
-using Localization.Base;
 using System;
 using System.ComponentModel.DataAnnotations;
-using Xml;
 using Tool;
 
 namespace DTO

@@ -1,6 +1,4 @@
 using Enums;
-using Localization.Base;
-using Xml;
 using Tool;
 
 namespace DTO

@@ -1,8 +1,6 @@
 using Enums;
-using Localization.Base;
 using System;
 using System.ComponentModel.DataAnnotations;
-using Xml;
 using Tool;
 
 namespace DTO

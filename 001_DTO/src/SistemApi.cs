@@ -1,0 +1,9 @@
+namespace DTO
+{
+    /// <summary>
+    /// One system API a user may call (SistemApiForKullanici.SistemApis).
+    /// </summary>
+    public class SistemApi
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DTO
+{
+    /// <summary>
+    /// Base of the paged marketplace responses (TrendyolMetaContent).
+    /// </summary>
+    public class TrendyolMeta
+    {
+    }
+}

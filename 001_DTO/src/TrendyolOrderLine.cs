@@ -1,0 +1,9 @@
+namespace DTO
+{
+    /// <summary>
+    /// One line of a marketplace order (TrendyolOrder.lines).
+    /// </summary>
+    public class TrendyolOrderLine
+    {
+    }
+}
