@@ -24,7 +24,7 @@ namespace RefServices
         {
             try
             {
-                var data = new Helper().KMBYSClient().BirimBilgisiGetir(soapKontrol, p_birim_kayit_id, out p_servis_mesaji);
+                var data = new Helper().KMBYSClient().BirimBilgisiGetir(soapKontrol, p_birim_kayit_id, ref p_servis_mesaji);
 
                 // Must run after the call assigns p_servis_mesaji. A non-empty message turns an
                 // otherwise successful reply into an exception, and the data is then discarded.
@@ -50,14 +50,14 @@ namespace RefServices
         /// </summary>
         public BirimDepo[] BirimDepoListesiGetir (SoapKontrol soapKontrol, int p_birim_kayit_id)
         {
-            var data = new Helper().KMBYSClient().BirimDepoListesiGetir(soapKontrol, p_birim_kayit_id, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BirimDepoListesiGetir(soapKontrol, p_birim_kayit_id, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public Birim[] BirimListesiGetir (SoapKontrol soapKontrol, int p_bagli_birim_kayit_id)
         {
-            var data = new Helper().KMBYSClient().BirimListesiGetir(soapKontrol, p_bagli_birim_kayit_id, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BirimListesiGetir(soapKontrol, p_bagli_birim_kayit_id, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
@@ -67,21 +67,21 @@ namespace RefServices
         /// </summary>
         public BiyomedikalBrans[] BiyomedikalBransListesiGetir(SoapKontrol soapKontrol, int? p_biyomedikal_tur_id, int? p_biyomedikal_tanim_id)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalBransListesiGetir(soapKontrol, p_biyomedikal_tur_id, p_biyomedikal_tanim_id, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalBransListesiGetir(soapKontrol, p_biyomedikal_tur_id, p_biyomedikal_tanim_id, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public BiyomedikalDayanikliTasinir BiyomedikalDayanikliTasinirDemirbasEkle(SoapKontrol soapKontrol, BiyomedikalDayanikliTasinirDemirbasEkle insertItem)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirDemirbasEkle(soapKontrol, insertItem, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirDemirbasEkle(soapKontrol, insertItem, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public BiyomedikalDayanikliTasinir BiyomedikalDayanikliTasinirDemirbasGuncelle(SoapKontrol soapKontrol, BiyomedikalDayanikliTasinirDemirbasGuncelle updateItem)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirDemirbasGuncelle(soapKontrol, updateItem, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirDemirbasGuncelle(soapKontrol, updateItem, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
@@ -92,28 +92,28 @@ namespace RefServices
         /// </summary>
         public BiyomedikalDayanikliTasinir[] BiyomedikalDayanikliTasinirDemirbasListeEkle(SoapKontrol soapKontrol, BiyomedikalDayanikliTasinirDemirbasEkle[] insertItemList)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirDemirbasListeEkle(soapKontrol, insertItemList, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirDemirbasListeEkle(soapKontrol, insertItemList, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public BiyomedikalDayanikliTasinir BiyomedikalDayanikliTasinirHizmetAlimEkle(SoapKontrol soapKontrol, BiyomedikalDayanikliTasinirHizmetAlimEkle insertItem)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirHizmetAlimEkle(soapKontrol, insertItem, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirHizmetAlimEkle(soapKontrol, insertItem, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public BiyomedikalDayanikliTasinir BiyomedikalDayanikliTasinirHizmetAlimGuncelle(SoapKontrol soapKontrol, BiyomedikalDayanikliTasinirHizmetAlimGuncelle updateItem)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirHizmetAlimGuncelle(soapKontrol, updateItem, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirHizmetAlimGuncelle(soapKontrol, updateItem, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public BiyomedikalDayanikliTasinir[] BiyomedikalDayanikliTasinirHizmetAlimListeEkle(SoapKontrol soapKontrol, BiyomedikalDayanikliTasinirHizmetAlimEkle[] insertItemList)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirHizmetAlimListeEkle(soapKontrol, insertItemList, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirHizmetAlimListeEkle(soapKontrol, insertItemList, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
@@ -124,63 +124,63 @@ namespace RefServices
         /// </summary>
         public bool BiyomedikalDayanikliTasinirHizmetAlimSil(SoapKontrol soapKontrol, long p_kunye_no)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirHizmetAlimSil(soapKontrol, p_kunye_no, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirHizmetAlimSil(soapKontrol, p_kunye_no, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public BiyomedikalDayanikliTasinir[] BiyomedikalDayanikliTasinirSorgula(SoapKontrol soapKontrol, BiyomedikalDayanikliTasinirSorgu sorgu)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirSorgula(soapKontrol, sorgu, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalDayanikliTasinirSorgula(soapKontrol, sorgu, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public BiyomedikalHizmetTur[] BiyomedikalHizmetTurListesiGetir(SoapKontrol soapKontrol)
         {
-           var data = new Helper().KMBYSClient().BiyomedikalHizmetTurListesiGetir(soapKontrol, out p_servis_mesaji);
+           var data = new Helper().KMBYSClient().BiyomedikalHizmetTurListesiGetir(soapKontrol, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public BiyomedikalMarka[] BiyomedikalMarkaListesiGetir(SoapKontrol soapKontrol, int? p_biyomedikal_tur_id, int? p_biyomedikal_marka_id)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalMarkaListesiGetir(soapKontrol, p_biyomedikal_tur_id,p_biyomedikal_marka_id, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalMarkaListesiGetir(soapKontrol, p_biyomedikal_tur_id,p_biyomedikal_marka_id, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public BiyomedikalSarfMalzeme[] BiyomedikalSarfMalzemeListesiGetir(SoapKontrol soapKontrol, int? p_biyomedikal_tur_id)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalSarfMalzemeListesiGetir(soapKontrol, p_biyomedikal_tur_id, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalSarfMalzemeListesiGetir(soapKontrol, p_biyomedikal_tur_id, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public BiyomedikalTanim[] BiyomedikalTanimListesiGetir(SoapKontrol soapKontrol, int? p_biyomedikal_tur_id)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalTanimListesiGetir(soapKontrol, p_biyomedikal_tur_id, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalTanimListesiGetir(soapKontrol, p_biyomedikal_tur_id, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public BiyomedikalTeknikHizmetTur[] BiyomedikalTeknikHizmetTurListesiGetir(SoapKontrol soapKontrol)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalTeknikHizmetTurListesiGetir(soapKontrol, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalTeknikHizmetTurListesiGetir(soapKontrol, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public BiyomedikalTur[] BiyomedikalTurListesiGetir(SoapKontrol soapKontrol)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalTurListesiGetir(soapKontrol, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalTurListesiGetir(soapKontrol, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public BiyomedikalYer[] BiyomedikalYerListesiGetir(SoapKontrol soapKontrol, int? p_biyomedikal_tur_id, int? p_biyomedikal_tanim_id)
         {
-            var data = new Helper().KMBYSClient().BiyomedikalYerListesiGetir(soapKontrol, p_biyomedikal_tur_id, p_biyomedikal_tanim_id, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().BiyomedikalYerListesiGetir(soapKontrol, p_biyomedikal_tur_id, p_biyomedikal_tanim_id, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
@@ -191,7 +191,7 @@ namespace RefServices
         /// </summary>
         public int DepoEntegrasyonDurumuDegistir(SoapKontrol soapKontrol, int p_birim_depo_id, bool p_entegrasyon_durumu)
         {
-            var data = new Helper().KMBYSClient().DepoEntegrasyonDurumuDegistir(soapKontrol, p_birim_depo_id, p_entegrasyon_durumu, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().DepoEntegrasyonDurumuDegistir(soapKontrol, p_birim_depo_id, p_entegrasyon_durumu, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
@@ -202,14 +202,14 @@ namespace RefServices
         /// </summary>
         public bool DepoYetkiKontrol(SoapKontrol soapKontrol, int p_birim_depo_id)
         {
-            var data = new Helper().KMBYSClient().DepoYetkiKontrol(soapKontrol, p_birim_depo_id, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().DepoYetkiKontrol(soapKontrol, p_birim_depo_id, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public Firma[] FirmaListesiGetir(SoapKontrol soapKontrol, string p_vergi_no, string p_unvan)
         {
-            var data = new Helper().KMBYSClient().FirmaListesiGetir(soapKontrol, p_vergi_no, p_unvan, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().FirmaListesiGetir(soapKontrol, p_vergi_no, p_unvan, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
@@ -220,21 +220,21 @@ namespace RefServices
         /// </summary>
         public int FirmaSifreDegistir(SoapKontrol soapKontrol, string p_yeni_sifre)
         {
-            var data = new Helper().KMBYSClient().FirmaSifreDegistir(soapKontrol, p_yeni_sifre, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().FirmaSifreDegistir(soapKontrol, p_yeni_sifre, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public bool FirmaYetkiKontrol(SoapKontrol soapKontrol)
         {
-            var data = new Helper().KMBYSClient().FirmaYetkiKontrol(soapKontrol, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().FirmaYetkiKontrol(soapKontrol, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public KodDegerTanim[] HizmetTedarikYontemListesiGetir(SoapKontrol soapKontrol)
         {
-            var data = new Helper().KMBYSClient().HizmetTedarikYontemListesiGetir(soapKontrol, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().HizmetTedarikYontemListesiGetir(soapKontrol, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
@@ -244,63 +244,63 @@ namespace RefServices
         /// </summary>
         public KodDegerTanim[] KodDegerTanimListesiGetir(SoapKontrol soapKontrol, string p_kod_adi)
         {
-            var data = new Helper().KMBYSClient().KodDegerTanimListesiGetir(soapKontrol, p_kod_adi, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().KodDegerTanimListesiGetir(soapKontrol, p_kod_adi, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public KodDegerTanim[] AlimYontemiListesiGetir(SoapKontrol soapKontrol)
         {
-            var data = new Helper().KMBYSClient().AlimYontemiListesiGetir(soapKontrol, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().AlimYontemiListesiGetir(soapKontrol, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public KodDegerTanim[] DepoTurListesiGetir(SoapKontrol soapKontrol)
         {
-            var data = new Helper().KMBYSClient().DepoTurListesiGetir(soapKontrol, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().DepoTurListesiGetir(soapKontrol, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public KodDegerTanim[] ButceTurListesiGetir(SoapKontrol soapKontrol)
         {
-            var data = new Helper().KMBYSClient().ButceTurListesiGetir(soapKontrol, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().ButceTurListesiGetir(soapKontrol, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public KodDegerTanim[] CihazCalismamaNedeniListesiGetir(SoapKontrol soapKontrol)
         {
-            var data = new Helper().KMBYSClient().CihazCalismamaNedeniListesiGetir(soapKontrol, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().CihazCalismamaNedeniListesiGetir(soapKontrol, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public KodDegerTanim[] CihazDurumListesiGetir(SoapKontrol soapKontrol)
         {
-            var data = new Helper().KMBYSClient().CihazDurumListesiGetir(soapKontrol, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().CihazDurumListesiGetir(soapKontrol, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public Kullanici KullaniciBilgisiGetir(SoapKontrol soapKontrol)
         {
-            var data = new Helper().KMBYSClient().KullaniciBilgisiGetir(soapKontrol, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().KullaniciBilgisiGetir(soapKontrol, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public bool KullaniciYetkiKontrol(SoapKontrol soapKontrol)
         {
-            var data = new Helper().KMBYSClient().KullaniciYetkiKontrol(soapKontrol, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().KullaniciYetkiKontrol(soapKontrol, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
 
         public Malzeme[] MalzemeSorgula(SoapKontrol soapKontrol, MalzemeSorgu sorgu)
         {
-            var data = new Helper().KMBYSClient().MalzemeSorgula(soapKontrol, sorgu, out p_servis_mesaji);
+            var data = new Helper().KMBYSClient().MalzemeSorgula(soapKontrol, sorgu, ref p_servis_mesaji);
             CheckResponse();
             return data;
         }
