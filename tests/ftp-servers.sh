@@ -28,8 +28,10 @@ pam_service_name=vsftpd
 seccomp_sandbox=NO
 CONF
 mkdir -p /var/run/vsftpd/empty /run/sshd
+# The servers outlive this script: they must not keep its open files (e.g. a caller's lock) open.
+for fd in $(ls /proc/$$/fd); do [ "$fd" -gt 2 ] && eval "exec $fd>&-" 2>/dev/null || true; done
 pkill -f "vsftpd /etc/vsftpd.alrodex.conf" || true
-vsftpd /etc/vsftpd.alrodex.conf &
+vsftpd /etc/vsftpd.alrodex.conf </dev/null >/dev/null 2>&1 &
 ssh-keygen -A >/dev/null
 pgrep -x sshd >/dev/null || /usr/sbin/sshd -o ListenAddress=127.0.0.1 -o PasswordAuthentication=yes -o KbdInteractiveAuthentication=yes
 sleep 1
