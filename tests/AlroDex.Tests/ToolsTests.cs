@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Web;
 using Enums;
@@ -22,10 +24,14 @@ namespace AlroDex.Tests
             // configuration (e.g. in HttpCookie's constructor) from there.
             AppDomain.CurrentDomain.SetData(".appVPath", "/");
             AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
+            // System.Web then puts its own configuration system in place, which finds no appSettings here; the other tests'
+            // libraries read the test App.config, so the client one is put back after the request.
+            var configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            var clientConfig = configSystem.GetValue(null);
             var saved = HttpContext.Current;
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
             try { action(); }
-            finally { HttpContext.Current = saved; }
+            finally { HttpContext.Current = saved; configSystem.SetValue(null, clientConfig); }
         }
 
         [Fact]
