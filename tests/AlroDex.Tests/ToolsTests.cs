@@ -16,6 +16,12 @@ using Xunit;
 
 namespace AlroDex.Tests
 {
+    // InRequest turns this AppDomain into an ASP.NET one for good: from then on Mono's ConfigurationManager
+    // reads the web configuration, not AlroDex.Tests.dll.config, so these run alone, after every other test.
+    [CollectionDefinition("web request", DisableParallelization = true)]
+    public class WebRequestCollection { }
+
+    [Collection("web request")]
     public class ToolsTests
     {
         static void InRequest(Action action)
