@@ -2,6 +2,10 @@ using System;
 using Hosts;
 using Xunit;
 
+// The tests share process-wide state (the stand-ins' port, the program's listener, HttpContext.Current and the
+// configuration system a built ASP.NET request swaps), so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace AlroDex.Tests
 {
     /// <summary>Starts the stand-in servers once for every test that needs them (App.config points the libraries at them).</summary>
