@@ -139,8 +139,36 @@ namespace AlroDex
             _hataliKayitSayisi = 0;
         }
 
+        /// <summary>
+        /// As in ucKalibrasyonSertifikasiYukle.Upload: the status goes to the row's Sonuc cell (index 3), the file's
+        /// length is OnUploadProgress's denominator, and an exception in any step puts its message in the cell and
+        /// counts the file as failed. The API records the file for signing and answers the id of the folder it is
+        /// kept under (p.dosyaId), so the object is "KalibrasyonSertifikasi/{dosyaId}/{file name}", the name
+        /// ucKalibrasyonSertifikasiImzala.DownloadSignUpload signs.
+        /// </summary>
         private async Task Upload(string fileName)
         {
+            _cell = _row.Cells[3];
+            try
+            {
+                using (var fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                {
+                    _fileLength = fileStream.Length;
+                    string dosyaId = GetResponse("KalibrasyonSertifikasiYukle", Path.GetFileName(fileName));
+                    await _googleOps.UploadAsync(_sirketId, "KalibrasyonSertifikasi", dosyaId, Path.GetFileName(fileName), "application/pdf", fileStream, new Progress<IUploadProgress>(OnUploadProgress));
+                }
+                _basariliKayitSayisi++;
+                _cell.Value = "Yükleme Tamamlandı";
+                _cell.Style.BackColor = Color.ForestGreen;
+                _cell.Style.ForeColor = Color.White;
+            }
+            catch (Exception ex)
+            {
+                _hataliKayitSayisi++;
+                _cell.Value = ex.Message;
+                _cell.Style.BackColor = Color.OrangeRed;
+                _cell.Style.ForeColor = Color.White;
+            }
         }
 
         private void OnUploadProgress(IUploadProgress progress)
