@@ -13,7 +13,7 @@ using MetroFramework;
 using MetroFramework.Controls;
 using Newtonsoft.Json;
 using RestSharp;
-using RestSharp.Deserializers;
+using RestSharp.Serialization.Json;
 using Tools;
 
 namespace AlroDex

@@ -7,7 +7,7 @@ using Google.Apis.Upload;
 using MetroFramework.Forms;
 using RefServices;
 using RestSharp;
-using RestSharp.Deserializers;
+using RestSharp.Serialization.Json;
 using RestSharp.Serializers;
 using System;
 using System.Collections.Generic;

@@ -27,6 +27,7 @@ namespace AlroDex
             this.Yukle = new MetroFramework.Controls.MetroButton();
             this.bt_KalibrasyonSertifikasiYukle_DosyaYukle = new MetroFramework.Controls.MetroButton();
             this.bt_KalibrasyonSertifikasiYukle_KlasorYukle = new MetroFramework.Controls.MetroButton();
+            this.bt_Close = new MetroFramework.Controls.MetroButton();
             ((System.ComponentModel.ISupportInitialize)(this.gp_KalibrasyonSertifikasiYukle)).BeginInit();
             this.SuspendLayout();
             // 
@@ -167,6 +168,18 @@ namespace AlroDex
             this.bt_KalibrasyonSertifikasiYukle_KlasorYukle.UseSelectable = true;
             this.bt_KalibrasyonSertifikasiYukle_KlasorYukle.Click += new System.EventHandler(this.bt_KalibrasyonSertifikasiYukle_KlasorYukle_Click);
             // 
+            // bt_Close
+            // 
+            this.bt_Close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.bt_Close.BackColor = System.Drawing.SystemColors.Control;
+            this.bt_Close.Location = new System.Drawing.Point(641, 0);
+            this.bt_Close.Name = "bt_Close";
+            this.bt_Close.Size = new System.Drawing.Size(75, 33);
+            this.bt_Close.TabIndex = 9;
+            this.bt_Close.Text = "&Kapat";
+            this.bt_Close.UseSelectable = true;
+            this.bt_Close.Click += new System.EventHandler(this.bt_Close_Click);
+            // 
             // ucKalibrasyonSertifikasiImzalaveYukle
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -176,6 +189,7 @@ namespace AlroDex
             this.Controls.Add(this.Yukle);
             this.Controls.Add(this.bt_KalibrasyonSertifikasiYukle_DosyaYukle);
             this.Controls.Add(this.bt_KalibrasyonSertifikasiYukle_KlasorYukle);
+            this.Controls.Add(this.bt_Close);
             this.Name = "ucKalibrasyonSertifikasiYukle";
             this.Size = new System.Drawing.Size(716, 384);
             ((System.ComponentModel.ISupportInitialize)(this.gp_KalibrasyonSertifikasiYukle)).EndInit();
@@ -187,6 +201,7 @@ namespace AlroDex
         private MetroFramework.Controls.MetroButton Temizle;
         private MetroFramework.Controls.MetroButton Yukle;
         private MetroFramework.Controls.MetroButton bt_KalibrasyonSertifikasiYukle_DosyaYukle;
+        private MetroFramework.Controls.MetroButton bt_Close;
         private MetroFramework.Controls.MetroGrid gp_KalibrasyonSertifikasiYukle;
         private System.Windows.Forms.DataGridViewTextBoxColumn DosyaAdi;
         private System.Windows.Forms.DataGridViewTextBoxColumn DosyaYolu;

@@ -3,7 +3,7 @@ using Google.Apis.Upload;
 using MetroFramework;
 using RefServices;
 using RestSharp;
-using RestSharp.Deserializers;
+using RestSharp.Serialization.Json;
 using System;
 using System.Drawing;
 using System.IO;
@@ -241,7 +241,8 @@ namespace AlroDex
 
         private void bt_Close_Click(object sender, EventArgs e)
         {
-
+            frmMain.Instance.MetroContainer.Controls.Remove(this);
+            frmMain.Instance.MetroContainer.Controls["ucMain"].BringToFront();
         }
     }
 }

@@ -35,6 +35,7 @@ namespace AlroDex
             this.Aciklama = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Durum = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.bt_KlasorSec = new MetroFramework.Controls.MetroButton();
+            this.bt_Close = new MetroFramework.Controls.MetroButton();
             ((System.ComponentModel.ISupportInitialize)(this.gpIndir)).BeginInit();
             this.SuspendLayout();
             // 
@@ -115,11 +116,25 @@ namespace AlroDex
             this.bt_KlasorSec.UseSelectable = true;
             this.bt_KlasorSec.Click += new System.EventHandler(this.bt_KlasorSec_Click);
             // 
+            // bt_Close
+            // 
+            this.bt_Close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.bt_Close.BackColor = System.Drawing.SystemColors.Control;
+            this.bt_Close.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.bt_Close.Location = new System.Drawing.Point(598, 0);
+            this.bt_Close.Name = "bt_Close";
+            this.bt_Close.Size = new System.Drawing.Size(75, 32);
+            this.bt_Close.TabIndex = 3;
+            this.bt_Close.Text = "Kapat";
+            this.bt_Close.UseSelectable = true;
+            this.bt_Close.Click += new System.EventHandler(this.bt_Close_Click);
+            // 
             // ucKalibrasyonSertifikasiIndir
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.Window;
+            this.Controls.Add(this.bt_Close);
             this.Controls.Add(this.bt_KlasorSec);
             this.Controls.Add(this.gpIndir);
             this.Name = "ucKalibrasyonSertifikasiIndir";
@@ -135,5 +150,6 @@ namespace AlroDex
         private System.Windows.Forms.DataGridViewTextBoxColumn Durum;
         private System.Windows.Forms.DataGridViewTextBoxColumn Aciklama;
         private MetroFramework.Controls.MetroButton bt_KlasorSec;
+        private MetroFramework.Controls.MetroButton bt_Close;
     }
 }

@@ -3,7 +3,7 @@ using MetroFramework;
 using Newtonsoft.Json;
 using RefServices;
 using RestSharp;
-using RestSharp.Deserializers;
+using RestSharp.Serialization.Json;
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -36,6 +36,7 @@ namespace AlroDex
         private MetroFramework.Controls.MetroButton Temizle;
         private MetroFramework.Controls.MetroButton Yukle;
         private MetroFramework.Controls.MetroButton bt_KalibrasyonSertifikasiYukle_DosyaYukle;
+        private MetroFramework.Controls.MetroButton bt_Close;
         private MetroFramework.Controls.MetroGrid gp_KalibrasyonSertifikasiYukle;
         private System.Drawing.Printing.PrintDocument printDocument;
         private DataGridViewTextBoxColumn Yaz;
@@ -343,6 +344,8 @@ namespace AlroDex
 
         private void bt_Close_Click(Object sender, System.EventArgs e)
         {
+            frmMain.Instance.MetroContainer.Controls.Remove(this);
+            frmMain.Instance.MetroContainer.Controls["ucMain"].BringToFront();
         }
 
         private void gp_KalibrasyonSertifikasiYukle_CellContentClick(Object sender, DataGridViewCellEventArgs e)
@@ -372,6 +375,7 @@ namespace AlroDex
             this.Yukle = new MetroFramework.Controls.MetroButton();
             this.bt_KalibrasyonSertifikasiYukle_DosyaYukle = new MetroFramework.Controls.MetroButton();
             this.bt_KalibrasyonSertifikasiYukle_KlasorYukle = new MetroFramework.Controls.MetroButton();
+            this.bt_Close = new MetroFramework.Controls.MetroButton();
             this.printDocument = new System.Drawing.Printing.PrintDocument();
             this.DosyaAdi = new DataGridViewTextBoxColumn();
             this.DosyaYolu = new DataGridViewTextBoxColumn();
@@ -485,6 +489,18 @@ namespace AlroDex
             this.bt_KalibrasyonSertifikasiYukle_KlasorYukle.UseSelectable = true;
             this.bt_KalibrasyonSertifikasiYukle_KlasorYukle.Click += new System.EventHandler(this.bt_KalibrasyonSertifikasiYukle_KlasorYukle_Click);
             // 
+            // bt_Close
+            // 
+            this.bt_Close.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.bt_Close.BackColor = System.Drawing.SystemColors.Control;
+            this.bt_Close.Location = new System.Drawing.Point(641, 0);
+            this.bt_Close.Name = "bt_Close";
+            this.bt_Close.Size = new System.Drawing.Size(75, 33);
+            this.bt_Close.TabIndex = 9;
+            this.bt_Close.Text = "&Kapat";
+            this.bt_Close.UseSelectable = true;
+            this.bt_Close.Click += new System.EventHandler(this.bt_Close_Click);
+            // 
             // DosyaAdi
             // 
             this.DosyaAdi.FillWeight = 82.98755F;
@@ -532,6 +548,7 @@ namespace AlroDex
             this.Controls.Add(this.Yukle);
             this.Controls.Add(this.bt_KalibrasyonSertifikasiYukle_DosyaYukle);
             this.Controls.Add(this.bt_KalibrasyonSertifikasiYukle_KlasorYukle);
+            this.Controls.Add(this.bt_Close);
             this.Name = "ucKalibrasyonSertifikasiYukle";
             this.Size = new System.Drawing.Size(716, 384);
             this.Load += new System.EventHandler(this.ucKalibrasyonSertifikasiYukle_Load);
