@@ -86,11 +86,11 @@ namespace AlroDex.Tests
         {
             var requests = new[]
             {
-                Tuple.Create(typeof(ucHesapEkstreTopluIslem), "{\"Tarih\":\"2026-11-30T00:00:00\",\"IsNotlariDahilEt\":false,\"HesapTipi\":10}"),
-                Tuple.Create(typeof(ucKalibrasyonSertifikasiImzala), "11,12"),
-                Tuple.Create(typeof(ucKalibrasyonSertifikasiYukle), "{\"Sozlesme_Id\":\"SZ-1001\",\"IsYukle\":true,\"IsYazdir\":false}"),
-                Tuple.Create(typeof(ucKalibrasyonSertifikasiIndir), "{\"Sozlesme_Id\":\"SZ-1001\",\"GruplamaAlani\":[\"Indeks_Tur\"]}"),
-                Tuple.Create(typeof(ucKalibrasyonSertifikasiImzalaveYukle), ""),
+                Tuple.Create(typeof(ucHesapEkstreTopluIslem), "{\"Tarih\":\"2026-11-30T00:00:00\",\"IsNotlariDahilEt\":false,\"HesapTipi\":10}", false),
+                Tuple.Create(typeof(ucKalibrasyonSertifikasiImzala), "11,12", false),
+                Tuple.Create(typeof(ucKalibrasyonSertifikasiYukle), "{\"Sozlesme_Id\":\"SZ-1001\",\"IsYukle\":true,\"IsYazdir\":false}", true),
+                Tuple.Create(typeof(ucKalibrasyonSertifikasiIndir), "{\"Sozlesme_Id\":\"SZ-1001\",\"GruplamaAlani\":[\"Indeks_Tur\"]}", true),
+                Tuple.Create(typeof(ucKalibrasyonSertifikasiImzalaveYukle), "", true),
             };
             foreach (var r in requests)
             {
@@ -101,9 +101,10 @@ namespace AlroDex.Tests
                 Assert.Equal(DockStyle.Fill, stack[0].Dock);
                 Assert.Contains(stack, c => c is ucMain);
 
-                var close = stack[0].Controls["bt_Close"] as Button;
-                if (close != null)
+                // The three certificate upload/download controls have a close button.
+                if (r.Item3)
                 {
+                    var close = (Button)stack[0].Controls["bt_Close"];
                     _app.OnUi(() => { close.PerformClick(); return 0; });
                     stack = _app.Stack();
                     Assert.IsType<ucMain>(stack[0]);
