@@ -8,7 +8,7 @@ dotnet build stubs/Hosts -c Release -v q -nologo -clp:ErrorsOnly
 dotnet build 003_AlroDex -c Release -v q -nologo -clp:ErrorsOnly
 mono stubs/Hosts/bin/Release/net48/Hosts.exe &
 hosts=$!
-trap 'kill $hosts' EXIT
+trap 'kill $hosts 2>/dev/null || true' EXIT
 app=003_AlroDex/bin/Release/net48/AlroDex.exe
 if [ -n "${DISPLAY:-}" ]; then
   mono "$app"
