@@ -4,6 +4,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+# The print stand-in (stubs/print/xdg-open) stands first on PATH for the controls' print verb.
+export PATH="$PWD/stubs/print:$PATH"
 dotnet build stubs/Hosts -c Release -v q -nologo -clp:ErrorsOnly
 dotnet build 003_AlroDex -c Release -v q -nologo -clp:ErrorsOnly
 mono stubs/Hosts/bin/Release/net48/Hosts.exe &
