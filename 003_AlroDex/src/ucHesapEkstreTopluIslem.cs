@@ -180,6 +180,8 @@ namespace AlroDex
                     CreateNoWindow = true,
                     WindowStyle = ProcessWindowStyle.Hidden
                 };
+                // Mono hands a document to no opener for a shell verb, so on Unix the desktop's opener is named.
+                if (Environment.OSVersion.Platform == PlatformID.Unix) { proc.Arguments = $"\"{fileName}\""; proc.FileName = "xdg-open"; }
                 var pro = new Process { StartInfo = proc };
                 pro.Start();
                 pro.WaitForInputIdle();

@@ -365,7 +365,7 @@ namespace AlroDex
             }
             else
             {
-                MetroMessageBox.Show(this, $"_last_{response.ErrorMessage}_{(response.ErrorException == null ? "null" : response.ErrorException.Message)}", "Hata", MessageBoxButtons.OK);
+                MetroMessageBox.Show(this, $"_last_{response.ErrorMessage ?? response.Content.GetValue("Message")}_{(response.ErrorException == null ? "null" : response.ErrorException.Message)}", "Hata", MessageBoxButtons.OK);
                 return new List<DTO.KalibrasyonBelgeTestRaporu>();
             }
         }

@@ -249,6 +249,8 @@ namespace AlroDex
                     processInfo.FileName = fileName;
                     processInfo.CreateNoWindow = true;
                     processInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                    // Mono hands a document to no opener for a shell verb, so on Unix the desktop's opener is named.
+                    if (Environment.OSVersion.Platform == PlatformID.Unix) { processInfo.Arguments = $"\"{fileName}\""; processInfo.FileName = "xdg-open"; }
                     Process p = new Process();
                     p.StartInfo = processInfo;
                     p.Start();
