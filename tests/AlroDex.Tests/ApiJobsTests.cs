@@ -31,8 +31,12 @@ namespace AlroDex.Tests
             Directory.CreateDirectory(_root);
         }
 
+        readonly List<Control> _opened = new List<Control>();
+
+        /// <summary>The controls the test opened are closed, so the window shows ucMain again for the next test.</summary>
         public void Dispose()
         {
+            _app.OnUi(() => { _opened.ForEach(c => { frmMain.Instance.MetroContainer.Controls.Remove(c); c.Dispose(); }); return 0; });
             Directory.Delete(_root, true);
         }
 
@@ -116,7 +120,8 @@ namespace AlroDex.Tests
         {
             var answer = _app.Send($"?opt={opt}&tokenId={tokenId}&sirketId=7&parameters={Uri.EscapeDataString(parameters)}");
             Assert.Equal(200, answer.Item1);
-            return _app.Stack()[0];
+            _opened.Add(_app.Stack()[0]);
+            return _opened.Last();
         }
 
         void Click(Control control, string button)
@@ -275,6 +280,7 @@ namespace AlroDex.Tests
                 var refused = Open("ucKalibrasyonSertifikasiIndir", "{\"Sozlesme_Id\":\"SZ-1001\",\"GruplamaAlani\":[\"Indeks_Yer\"]}", "tk-yok");
                 Click(refused, "bt_KlasorSec");
                 Assert.Contains("Oturum geçersiz, lütfen sisteme yeniden giriş yapın", dialogs.WaitFor("Hata"));
+                Assert.Equal("Sertifikası Yüklenen Belge Bulunamadı", dialogs.WaitFor("Bilgi"));
             }
         }
     }

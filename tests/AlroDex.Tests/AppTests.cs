@@ -8,25 +8,33 @@ using Xunit;
 
 namespace AlroDex.Tests
 {
-    /// <summary>Runs the program's main window on an STA thread with its own message loop (xvfb gives the display).</summary>
+    /// <summary>
+    /// Runs the program's main window on an STA thread with its own message loop (xvfb gives the display), once for
+    /// the whole run: Mono's WinForms posts every await continuation to the UI thread that came first, so the
+    /// controls' async jobs would never finish on a second one.
+    /// </summary>
     public class AppFixture : IDisposable
     {
-        public frmMain Form { get; private set; }
-        readonly Thread _thread;
+        static frmMain _form;
+        public frmMain Form { get { return _form; } }
 
         public AppFixture()
         {
-            var shown = new ManualResetEventSlim();
-            _thread = new Thread(() =>
+            lock (typeof(AppFixture))
             {
-                Form = new frmMain();
-                Form.Shown += (s, e) => shown.Set();
-                Application.Run(Form);
-            });
-            _thread.SetApartmentState(ApartmentState.STA);
-            _thread.IsBackground = true;
-            _thread.Start();
-            if (!shown.Wait(60000)) { throw new TimeoutException("frmMain did not show"); }
+                if (_form != null) { return; }
+                var shown = new ManualResetEventSlim();
+                var thread = new Thread(() =>
+                {
+                    var form = new frmMain();
+                    form.Shown += (s, e) => { _form = form; shown.Set(); };
+                    Application.Run(form);
+                });
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.IsBackground = true;
+                thread.Start();
+                if (!shown.Wait(60000)) { throw new TimeoutException("frmMain did not show"); }
+            }
         }
 
         public T OnUi<T>(Func<T> func)
@@ -65,10 +73,9 @@ namespace AlroDex.Tests
             return $"?opt={opt}&tokenId=tk-1&sirketId=7&parameters={Uri.EscapeDataString(parameters)}";
         }
 
+        /// <summary>The window stays open for the next test class; it ends with the run.</summary>
         public void Dispose()
         {
-            Form.Invoke(new Action(Form.Close));
-            _thread.Join(10000);
         }
     }
 
