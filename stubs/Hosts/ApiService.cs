@@ -26,7 +26,7 @@ namespace Hosts
         readonly HashSet<string> _yuklenen = new HashSet<string>();
         readonly Dictionary<string, int> _yazdirilan = new Dictionary<string, int>();
 
-        class ApiException : Exception
+        internal class ApiException : Exception
         {
             public int Status;
             public ApiException(int status, string message) : base(message) { Status = status; }
@@ -65,7 +65,7 @@ namespace Hosts
         }
 
         /// <summary>The company the token may act for; an unknown token or another company is refused.</summary>
-        static string Yetki(HostServer host, string tokenId, string sirketId)
+        internal static string Yetki(HostServer host, string tokenId, string sirketId)
         {
             var token = Oku(host, "tokens.json").FirstOrDefault(t => (string)t["TokenId"] == tokenId);
             if (string.IsNullOrEmpty(tokenId) || token == null)
@@ -76,7 +76,7 @@ namespace Hosts
         }
 
         /// <summary>The body as JSON: a JSON string literal is unwrapped once, and its text parsed when it is JSON.</summary>
-        static JToken Govde(string text)
+        internal static JToken Govde(string text)
         {
             if (string.IsNullOrWhiteSpace(text)) return null;
             JToken token;
@@ -99,7 +99,7 @@ namespace Hosts
             return o;
         }
 
-        static List<JObject> Oku(HostServer host, string file)
+        internal static List<JObject> Oku(HostServer host, string file)
         {
             return JArray.Parse(File.ReadAllText(Path.Combine(host.DataDir, "api", file), Encoding.UTF8)).Cast<JObject>().ToList();
         }

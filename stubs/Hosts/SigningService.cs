@@ -2,7 +2,7 @@
 // POST /api/KalibrasyonSertifikasi/KalibrasyonSertifikasiListele and …/KalibrasyonSertifikasiYukle
 // ?tokenId=…&sirketId=…, the body a JSON text sent as a JSON string literal (RestSharp 106's AddJsonBody(string)).
 // The certificates to sign, each with its signer's TC identity number, are in data/api/imza.json; the tokens in
-// data/api/tokens.json. The signer is taken from the signed string the listing gets in tcKimlikNo (the subject,
+// data/api/tokens.json, checked as ApiService checks them. The signer is taken from the signed string the listing gets in tcKimlikNo (the subject,
 // "|", the CMS signature in Base64 that EsignHelpers.GetSignedString makes): its signature must verify, and the
 // SERIALNUMBER of the certificate in it names the signer. What KalibrasyonSertifikasiYukle records is kept by
 // this instance. A refusal is a non-2xx answer with {"Message": "..."}.
@@ -13,7 +13,6 @@ using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
-using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -32,13 +31,9 @@ namespace Hosts
             JToken result;
             try
             {
-                var sirketId = context.Request.QueryString["sirketId"];
-                var token = Oku(host, "tokens.json").FirstOrDefault(t => (string)t["TokenId"] == context.Request.QueryString["tokenId"]);
-                if (token == null) throw new ArgumentException("Oturum geçersiz, lütfen sisteme yeniden giriş yapın");
-                if (!token["Sirketler"].Any(s => (string)s == sirketId)) throw new ArgumentException("Bu şirkette işlem yetkiniz yok");
-                var body = JToken.Parse(HostServer.ReadBody(context));
-                if (body.Type == JTokenType.String && ((string)body).TrimStart().StartsWith("{")) body = JToken.Parse((string)body);
-                var sertifikalar = Oku(host, "imza.json").Where(s => (string)s["Sirket_Id"] == sirketId).ToList();
+                var sirketId = ApiService.Yetki(host, context.Request.QueryString["tokenId"], context.Request.QueryString["sirketId"]);
+                var body = ApiService.Govde(HostServer.ReadBody(context));
+                var sertifikalar = ApiService.Oku(host, "imza.json").Where(s => (string)s["Sirket_Id"] == sirketId).ToList();
                 var action = context.Request.Url.AbsolutePath.Substring(Prefix.Length);
                 if (action == "Listele") result = Listele(sertifikalar, (JObject)body);
                 else if (action == "Yukle") result = Yukle(sertifikalar, (string)body);
@@ -47,6 +42,11 @@ namespace Hosts
                     status = 404;
                     result = new JObject { ["Message"] = "Tanımsız işlem: KalibrasyonSertifikasi" + action };
                 }
+            }
+            catch (ApiService.ApiException ex)
+            {
+                status = ex.Status;
+                result = new JObject { ["Message"] = ex.Message };
             }
             catch (Exception ex) when (ex is ArgumentException || ex is CryptographicException || ex is JsonException || ex is InvalidCastException)
             {
@@ -94,11 +94,6 @@ namespace Hosts
             if (sertifika == null) throw new ArgumentException($"{etiketNo} etiket numaralı imzalanacak sertifika bulunamadı");
             lock (_yuklenen) _yuklenen.Add((int)sertifika["id"]);
             return sertifika["Sozlesme_Id"];
-        }
-
-        static List<JObject> Oku(HostServer host, string file)
-        {
-            return JArray.Parse(File.ReadAllText(Path.Combine(host.DataDir, "api", file), Encoding.UTF8)).Cast<JObject>().ToList();
         }
     }
 }
