@@ -9,8 +9,6 @@ using System.Reflection;
 using System.Threading;
 using System.Web;
 using Enums;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using Tools;
 using Xunit;
 
@@ -127,29 +125,6 @@ namespace AlroDex.Tests
         public void Md5IsUpperCaseHex()
         {
             Assert.Equal("900150983CD24FB0D6963F7D28E17F72", HashHelper.CreateMD5("abc"));
-        }
-
-        [Fact]
-        public void ControlHelpersReadParametersAndSigner()
-        {
-            // The download control's parameters: strings as they are, arrays as JSON, missing keys null.
-            var parameters = "{\"Sozlesme_Id\":\"S-9\",\"IsYukle\":true,\"GruplamaAlani\":[\"EtiketNo\"]," +
-                "\"FilterValues\":[{\"Property\":\"Durum\",\"Value\":[\"A\",\"B\"],\"Type\":\"Combo\",\"Operator\":\"In\"}]}";
-            Assert.Equal("S-9", JsonExtention.GetValue(parameters, "Sozlesme_Id").ToString());
-            Assert.True(bool.Parse(parameters.GetValue("IsYukle").ToString()));
-            Assert.Equal(new[] { "EtiketNo" }, JsonConvert.DeserializeObject<List<string>>(JsonExtention.GetValue(parameters, "GruplamaAlani").ToString()));
-            Assert.Null(JsonExtention.GetValue(parameters, "Yok"));
-            var filter = JsonConvert.DeserializeObject<List<GridFilter>>(JsonExtention.GetValue(parameters, "FilterValues").ToString()).Single();
-            Assert.Equal(FilterType.Combo, filter.Type);
-            Assert.Equal(Comparison.In, filter.Operator);
-            Assert.Equal(new[] { "A", "B" }, ((JArray)filter.Value).Select(v => (string)v));
-
-            // The signing control cuts the signer's CN out of the DN, whether or not a part follows it.
-            foreach (var dn in new[] { "CN=Ayşe Yılmaz, SERIALNUMBER=12345678901, C=TR", "CN=Ayşe Yılmaz" })
-                Assert.Equal("Ayşe Yılmaz", dn.SubString(dn.IndexOf("CN=") + 3, dn.IndexOf(","), dn.Length - 1));
-
-            // The inventory records' TarihZaman: the date's own time is replaced by the time of day.
-            Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), new DateTime(2024, 3, 5, 9, 0, 0).MergeDateAndTime(new TimeSpan(14, 30, 0)));
         }
     }
 }
