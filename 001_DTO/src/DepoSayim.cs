@@ -37,11 +37,7 @@ namespace DTO
         public virtual string SayimFisleriOlusturan_AdiSoyadi { get; set; }
         public virtual DateTime? SayimFisleriOlusturulmaZamani { get; set; }
         public virtual bool IsMaliyetFisleriOlusturuldu { get; set; }
-        /// <summary>
-        /// This setter is protected, unlike the neighbouring fields, so only this class or
-        /// subclasses can assign it.
-        /// </summary>
-        public virtual string MaliyetFisleriOlusturan_Id { get; protected set; }
+        public virtual string MaliyetFisleriOlusturan_Id { get; set; }
         public virtual string MaliyetFisleriOlusturan_AdiSoyadi { get; set; }
         public virtual DateTime? MaliyetFisleriOlusturulmaZamani { get; set; }
     }
