@@ -258,8 +258,8 @@ namespace DTO
 
         #region Properties - Miktar
         /// <summary>
-        /// Day columns are Miktar_01 to Miktar_31; the numbers 10 and 20 are skipped, so the name
-        /// does not always match the day of the month.
+        /// Day columns are Miktar_01 to Miktar_31; the number in the name matches the day of the
+        /// month.
         /// </summary>
         public virtual decimal Miktar_01 { get; set; }
         public virtual decimal Miktar_02 { get; set; }
@@ -270,6 +270,7 @@ namespace DTO
         public virtual decimal Miktar_07 { get; set; }
         public virtual decimal Miktar_08 { get; set; }
         public virtual decimal Miktar_09 { get; set; }
+        public virtual decimal Miktar_10 { get; set; }
 
         public virtual decimal Miktar_11 { get; set; }
         public virtual decimal Miktar_12 { get; set; }
@@ -280,6 +281,7 @@ namespace DTO
         public virtual decimal Miktar_17 { get; set; }
         public virtual decimal Miktar_18 { get; set; }
         public virtual decimal Miktar_19 { get; set; }
+        public virtual decimal Miktar_20 { get; set; }
 
         public virtual decimal Miktar_21 { get; set; }
         public virtual decimal Miktar_22 { get; set; }
