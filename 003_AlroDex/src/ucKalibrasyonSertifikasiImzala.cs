@@ -55,6 +55,7 @@ namespace AlroDex
         {
             try
             {
+                bt_Imzala.Enabled = false;
                 _sifre = tb_Sifre.Text;
                 if (string.IsNullOrEmpty(_sifre))
                 {
@@ -78,7 +79,7 @@ namespace AlroDex
                         {
                             try
                             {
-                                _row = AddDataToGrid(item.p.dosyaAdi);
+                                _row = (DataGridViewRow)Invoke(new Func<DataGridViewRow>(() => AddDataToGrid(item.p.dosyaAdi)));
                                 // _row and _cell must be set before the download starts, because
                                 // the progress handlers write their status into this cell.
                                 _cell = _row.Cells[1];
@@ -98,7 +99,7 @@ namespace AlroDex
                                 // A failure on one certificate is logged with Tip 2 and shown, and
                                 // the loop then moves on to the next certificate.
                                 _googleOps.CreateEntry(new TransactionLog() { Message = ex.Message, Islem = ex.Data.ToString(), Kullanici_Id = _tokenId, Sayfa = "ucKalibrasyonSertifikasiImzala", Tip = 2, VeriTabaniEylem = 3 });
-                                MessageBox.Show(this, ex.Message, ex.Source);
+                                Invoke(new Action(() => MessageBox.Show(this, ex.Message, ex.Source)));
                             }
                         }
                     }
@@ -113,6 +114,10 @@ namespace AlroDex
                 _googleOps.CreateEntry(new TransactionLog() { Kullanici_Id = _tokenId, Message = ex.Message, Tip = 2, Sayfa = "ucKalibrasyonSertifikasiImzala", Islem = "Listeleme", VeriTabaniEylem = 3 });
                 MessageBox.Show(this, ex.Message, ex.Source);
             }
+            finally
+            {
+                bt_Imzala.Enabled = true;
+            }
         }
         /// <summary>
         /// Downloads the stored PDF into memory, signs it with the PIN and uploads the result under
@@ -124,13 +129,13 @@ namespace AlroDex
             byte[] data;
             using (var download = new System.IO.MemoryStream())
             {
-                var objects = await storageService.Objects.List(ConfigurationManager.AppSettings["bucket"]).ExecuteAsync();
-                // The object's size comes from an exact-name match in the bucket listing. It is
+                var objectInfo = await storageService.Objects.Get(ConfigurationManager.AppSettings["bucket"], ConfigurationManager.AppSettings["folder"] + $"/{kalibrasyonDosyasi_Id}/{fileName}").ExecuteAsync();
+                // The object's size comes from the object's own metadata. It is
                 // the denominator of both the download and the upload percentages: 512,000 of
                 // 2,048,000 bytes shows %25.
-                _fileLength = (long)objects.Items.Where(i => i.Name == ConfigurationManager.AppSettings["folder"] + $"/{kalibrasyonDosyasi_Id}/{fileName}").Select(k => k.Size).FirstOrDefault();
+                _fileLength = (long)objectInfo.Size;
                 var request = storageService.Objects.Get(ConfigurationManager.AppSettings["bucket"], ConfigurationManager.AppSettings["folder"] + $"/{kalibrasyonDosyasi_Id}/{fileName}");
-                request.MediaDownloader.ProgressChanged += aDownloadProgress => OnDownloadProgress(aDownloadProgress);
+                request.MediaDownloader.ProgressChanged += aDownloadProgress => Invoke(new Action(() => OnDownloadProgress(aDownloadProgress)));
                 await request.DownloadAsync(download);
                 data = download.ToArray();
             }
@@ -144,7 +149,7 @@ namespace AlroDex
             // uploader accepts only multiples of 256 KiB, so the configured value must square to
             // such a multiple.
             uploadRequest.ChunkSize = ConfigurationManager.AppSettings["chunkSize"].ToInt32() * ConfigurationManager.AppSettings["chunkSize"].ToInt32();
-            uploadRequest.ProgressChanged += OnUploadProgress;
+            uploadRequest.ProgressChanged += p => Invoke(new Action(() => OnUploadProgress(p)));
             await uploadRequest.UploadAsync();
         }
         private List<DTO.KalibrasyonSertifikasi> GetResponse(string actionName, string values)
