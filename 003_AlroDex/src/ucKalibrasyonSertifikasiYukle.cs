@@ -174,7 +174,16 @@ namespace AlroDex
                 gp_KalibrasyonSertifikasiYukle.ClearSelection();
                 _row.Selected = true;
                 gp_KalibrasyonSertifikasiYukle.FirstDisplayedScrollingRowIndex = _row.Index;
-                await Upload(fileName);
+                try
+                {
+                    await Upload(fileName);
+                }
+                catch (Exception ex)
+                {
+                    cells[3].Value = ex.Message;
+                    cells[3].Style.BackColor = System.Drawing.Color.OrangeRed;
+                    cells[3].Style.ForeColor = System.Drawing.Color.White;
+                }
             }
             Temizle.Enabled = true;
             MetroMessageBox.Show(this, $"Yüklenen Belge: {_basariliKayitSayisi}\nYazdırılan Belge: {_yazdirilanSayisi}", "Tamamlandı", MessageBoxButtons.OK);
@@ -195,7 +204,7 @@ namespace AlroDex
             _cellYazdirildi = cells[4];
             string etiketNo = "";
             KalibrasyonSertifikasi dto = new KalibrasyonSertifikasi();
-            using (var fileStream = new FileStream(fileName, FileMode.Open))
+            using (var fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
             {
                 // Denominator for the upload percentage in OnUploadProgress.
                 _fileLength = fileStream.Length;
@@ -253,13 +262,18 @@ namespace AlroDex
                     if (Environment.OSVersion.Platform == PlatformID.Unix) { processInfo.Arguments = $"\"{fileName}\""; processInfo.FileName = "xdg-open"; }
                     Process p = new Process();
                     p.StartInfo = processInfo;
-                    p.Start();
-                    p.WaitForInputIdle();
-                    System.Threading.Thread.Sleep(3000);
-                    if (!p.CloseMainWindow()) { p.Kill(); }
-                    _cellYazdirildi.Value = "Yazdırıldı";
-                    _cellYazdirildi.Style.BackColor = System.Drawing.Color.ForestGreen;
-                    _cellYazdirildi.Style.ForeColor = System.Drawing.Color.White;
+                    if (p.Start())
+                    {
+                        p.WaitForInputIdle();
+                        System.Threading.Thread.Sleep(3000);
+                        if (!p.CloseMainWindow()) { p.Kill(); }
+                    }
+                    Invoke(new System.Action(() =>
+                    {
+                        _cellYazdirildi.Value = "Yazdırıldı";
+                        _cellYazdirildi.Style.BackColor = System.Drawing.Color.ForestGreen;
+                        _cellYazdirildi.Style.ForeColor = System.Drawing.Color.White;
+                    }));
                     // The print is recorded only after the viewer step. If recording throws, the
                     // cell shows that message in place of "Yazdırıldı" and the print is not
                     // counted.
@@ -268,9 +282,12 @@ namespace AlroDex
                 }
                 catch (Exception ex)
                 {
-                    _cellYazdirildi.Value = ex.Message;
-                    _cellYazdirildi.Style.BackColor = System.Drawing.Color.OrangeRed;
-                    _cellYazdirildi.Style.ForeColor = System.Drawing.Color.White;
+                    Invoke(new System.Action(() =>
+                    {
+                        _cellYazdirildi.Value = ex.Message;
+                        _cellYazdirildi.Style.BackColor = System.Drawing.Color.OrangeRed;
+                        _cellYazdirildi.Style.ForeColor = System.Drawing.Color.White;
+                    }));
                 }
             }));
         }
@@ -297,8 +314,8 @@ namespace AlroDex
                     break;
 
                 case Google.Apis.Upload.UploadStatus.Failed:
-                    // Rethrows the exception reported for the failed upload.
-                    throw progress.Exception;
+                    // UploadAsync throws the failed upload's exception, and Upload's catch shows it.
+                    break;
 
                 case Google.Apis.Upload.UploadStatus.Completed:
                     break;

@@ -190,7 +190,9 @@ namespace AlroDex.Tests
         {
             Directory.CreateDirectory(Path.Combine(_root, "2-Kardiyoloji"));
             Directory.CreateDirectory(Path.Combine(_root, "1-Yogun Bakim"));
+            Directory.CreateDirectory(Path.Combine(_root, "3-Nefroloji"));
             Pdf(Path.Combine(_root, "KE-99999.pdf"), "not in the contract");
+            Pdf(Path.Combine(_root, "3-Nefroloji", "KE-25003.pdf"), "removed after it is listed");
             Pdf(Path.Combine(_root, "2-Kardiyoloji", "KE-25002.pdf"), "EKG");
             Pdf(Path.Combine(_root, "1-Yogun Bakim", "KE-25001.pdf"), "Ventilator");
             using (var dialogs = new Dialogs(_app.Form) { Folder = _root })
@@ -198,15 +200,18 @@ namespace AlroDex.Tests
                 var control = Open("ucKalibrasyonSertifikasiYukle", "{\"Sozlesme_Id\":\"SZ-1002\",\"IsYukle\":true,\"IsYazdir\":false}");
                 Click(control, "bt_KalibrasyonSertifikasiYukle_KlasorYukle");
                 var deadline = DateTime.Now.AddSeconds(30);
-                while (Grid(control, "gp_KalibrasyonSertifikasiYukle").Length < 3 && DateTime.Now < deadline) Thread.Sleep(100);
+                while (Grid(control, "gp_KalibrasyonSertifikasiYukle").Length < 4 && DateTime.Now < deadline) Thread.Sleep(100);
+                System.IO.File.Delete(Path.Combine(_root, "3-Nefroloji", "KE-25003.pdf"));
                 Click(control, "Yukle");
                 Assert.Equal("Yüklenen Belge: 2\nYazdırılan Belge: 0", dialogs.WaitFor("Tamamlandı"));
 
                 // The folder's own file first, then its subfolders in name order.
                 var rows = Grid(control, "gp_KalibrasyonSertifikasiYukle");
-                Assert.Equal(new[] { "KE-99999.pdf", "KE-25001.pdf", "KE-25002.pdf" }, rows.Select(r => r[0]));
+                Assert.Equal(new[] { "KE-99999.pdf", "KE-25001.pdf", "KE-25002.pdf", "KE-25003.pdf" }, rows.Select(r => r[0]));
                 Assert.Equal("KE-99999 etiket numarası SZ-1002 sözleşmesinde bulunamadı", rows[0][3]);
-                Assert.Equal(new[] { "Yükleme Tamamlandı", "Yükleme Tamamlandı" }, rows.Skip(1).Select(r => r[3]));
+                Assert.Equal(new[] { "Yükleme Tamamlandı", "Yükleme Tamamlandı" }, rows.Skip(1).Take(2).Select(r => r[3]));
+                // The file that is gone when the run reaches it gets its error in the row, and the run goes on to the end.
+                Assert.Contains("KE-25003.pdf", rows[3][3]);
             }
             var storage = new GoogleOperations();
             Assert.Equal(System.IO.File.ReadAllBytes(Path.Combine(_root, "1-Yogun Bakim", "KE-25001.pdf")).Length,
