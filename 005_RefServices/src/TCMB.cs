@@ -73,6 +73,7 @@ namespace RefServices
                     {
                         // Any failure, such as a missing file for a holiday or weekend or a parse
                         // error, moves on to the previous day.
+                        kurlar.Clear();
                         tarih = tarih.AddDays(-1);
                     }
                 }

@@ -66,13 +66,19 @@ namespace AlroDex.Tests
         }
 
         [Fact]
-        public void RatesOfAHolidayComeFromTheLastDayWithAFile()
+        public void RatesOfAHolidayOrABrokenFileComeFromTheLastDayWithAFile()
         {
             // 29-30 March 2025 a weekend, 30 March-1 April Ramazan Bayramı: no files until Friday 28 March
             var kurlar = new TCMB().GetByDate(new DateTime(2025, 4, 1));
             Assert.NotEmpty(kurlar);
             Assert.All(kurlar, k => { Assert.Equal(new DateTime(2025, 3, 28), k.Tarih); Assert.Equal(new DateTime(2025, 4, 1), k.IstekTarih); });
             Assert.Equal(37.9463m, kurlar.Single(k => k.ParaBirimi == ParaBirimi.USD).DovizAlis);
+
+            // 3 April's EUR entry has no ForexBuying: its USD, read before it, goes too, and 2 April's file is used whole.
+            kurlar = new TCMB().GetByDate(new DateTime(2025, 4, 3));
+            Assert.Equal(kurlar.Count, kurlar.Select(k => k.ParaBirimi).Distinct().Count());
+            Assert.All(kurlar, k => Assert.Equal(new DateTime(2025, 4, 2), k.Tarih));
+            Assert.Equal(37.9781m, kurlar.Single(k => k.ParaBirimi == ParaBirimi.USD).DovizAlis);
         }
     }
 }
