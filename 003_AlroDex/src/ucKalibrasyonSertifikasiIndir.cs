@@ -76,6 +76,7 @@ namespace AlroDex
 
                     try
                     {
+                        bt_KlasorSec.Enabled = false;
                         data = GetResponse(_sozlesmeId);
 
                         if (data == null || data.Count() <= 0)
@@ -236,6 +237,10 @@ namespace AlroDex
                     catch (Exception ex)
                     {
                         MetroMessageBox.Show(this, ex.Message, "Hata", MessageBoxButtons.OK);
+                    }
+                    finally
+                    {
+                        bt_KlasorSec.Enabled = true;
                     }
                 }
             }
