@@ -196,10 +196,10 @@ namespace AlroDex
                     break;
                 case UploadStatus.Failed:
                     {
-                        // A failed upload rethrows its exception from inside the progress
-                        // callback.
-                        throw progress.Exception;
+                        // UploadAsync throws the failed upload's exception, and Upload's catch
+                        // shows it.
                     }
+                    break;
             }
         }
 

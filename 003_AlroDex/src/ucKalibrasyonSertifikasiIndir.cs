@@ -390,8 +390,6 @@ namespace AlroDex
                     _cell.Style.ForeColor = Color.White;
                     _cell.Value = $"Yükleme Devam Ediyor: %{percent}";
                     break;
-                case Google.Apis.Download.DownloadStatus.Failed:
-                    throw progress.Exception;
                 default:
                     return;
             }
