@@ -7,11 +7,11 @@ export MONO_IOMAP=all
 # The print stand-in (stubs/print/xdg-open) stands first on PATH for the controls' print verb.
 export PATH="$PWD/stubs/print:$PATH"
 dotnet build stubs/Hosts -c Release -v q -nologo -clp:ErrorsOnly
-dotnet build 003_AlroDex -c Release -v q -nologo -clp:ErrorsOnly
+dotnet build AlroDex -c Release -v q -nologo -clp:ErrorsOnly
 mono stubs/Hosts/bin/Release/net48/Hosts.exe &
 hosts=$!
 trap 'kill $hosts 2>/dev/null || true' EXIT
-app=003_AlroDex/bin/Release/net48/AlroDex.exe
+app=AlroDex/bin/Release/net48/AlroDex.exe
 if [ -n "${DISPLAY:-}" ]; then
   mono "$app"
 else

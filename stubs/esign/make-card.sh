@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Stand-in for the e-signature card (a smart-card device that can't be had here): makes card.p12, a
 # PKCS#12 file holding a self-signed signing certificate and its private key, protected by the card's PIN.
-# EsignHelpers and EximzaHelper (005_RefServices) open it with the PIN given by the user (setting esignCardFile).
+# EsignHelpers and EximzaHelper (RefServices) open it with the PIN given by the user (setting esignCardFile).
 # card.p12 is committed; run this only to make a new card: bash stubs/esign/make-card.sh [PIN]
 set -euo pipefail
 cd "$(dirname "$0")"
