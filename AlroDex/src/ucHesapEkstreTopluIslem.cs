@@ -151,7 +151,7 @@ namespace AlroDex
                         
                         // A failing record only adds its message to the grid, and the loop goes on
                         // with the next one.
-                        _row = AddDataToGrid($"{ex.Message}");
+                        _row = AddDataToGrid(ex.Message);
                     }
                 }
                 MetroMessageBox.Show(this, "Ok", "Tamamlandı", MessageBoxButtons.OK);
@@ -173,7 +173,7 @@ namespace AlroDex
         {
             try
             {
-                var proc = new ProcessStartInfo
+                var processInfo = new ProcessStartInfo
                 {
                     Verb = "print",
                     FileName = fileName,
@@ -181,14 +181,14 @@ namespace AlroDex
                     WindowStyle = ProcessWindowStyle.Hidden
                 };
                 // Mono hands a document to no opener for a shell verb, so on Unix the desktop's opener is named.
-                if (Environment.OSVersion.Platform == PlatformID.Unix) { proc.Arguments = $"\"{fileName}\""; proc.FileName = "xdg-open"; }
-                var pro = new Process { StartInfo = proc };
-                pro.Start();
-                pro.WaitForInputIdle();
+                if (Environment.OSVersion.Platform == PlatformID.Unix) { processInfo.Arguments = $"\"{fileName}\""; processInfo.FileName = "xdg-open"; }
+                var process = new Process { StartInfo = processInfo };
+                process.Start();
+                process.WaitForInputIdle();
                 // Gives the associated application time to hand the job to the spooler before its
                 // window is closed, or killed if it will not close.
                 Thread.Sleep(3000);
-                if (!pro.CloseMainWindow()) { pro.Kill(); }
+                if (!process.CloseMainWindow()) { process.Kill(); }
                 
             }
             catch (Exception)
@@ -214,8 +214,7 @@ namespace AlroDex
                 {
                     return new HesapYaslandirmaRaporData();
                 }
-                var deserial = new JsonDeserializer();
-                return deserial.Deserialize<HesapYaslandirmaRaporData>(response);
+                return new JsonDeserializer().Deserialize<HesapYaslandirmaRaporData>(response);
             }
             // On failure the exception text comes from the response body, and the caller shows it.
             throw new Exception(response.Content.GetValue("Message").ToString());
@@ -241,7 +240,7 @@ namespace AlroDex
             request.AddHeader("accept", "application/json");
             // The statement runs from the first of the filter's month to the filter date, e.g. 17
             // March gives 1 to 17 March. With no date in the filter, today is used.
-            var testData = new HesapEkstreFiltre
+            var ekstreFiltre = new HesapEkstreFiltre
             {
                 HesapTipi = dto.HesapTipi,
                 Hesap_Id = dto.Hesap_Id,
@@ -250,7 +249,7 @@ namespace AlroDex
                 Hesap_Adi = dto.Hesap_Adi,
                 IsNotlariDahilEt = isNotlariDahilEt
             };
-            request.AddJsonBody(JsonConvert.SerializeObject(testData));
+            request.AddJsonBody(JsonConvert.SerializeObject(ekstreFiltre));
             var response = client.Execute(request);
             if (response.IsSuccessful)
             {

@@ -166,8 +166,7 @@ namespace AlroDex
                 {
                     return new List<DTO.KalibrasyonSertifikasi>();
                 }
-                var deserializer = new JsonDeserializer();
-                return deserializer.Deserialize<List<DTO.KalibrasyonSertifikasi>>(response);
+                return new JsonDeserializer().Deserialize<List<DTO.KalibrasyonSertifikasi>>(response);
             }
             else
             {

@@ -40,30 +40,30 @@ namespace AlroDex
 
         private void bt_KalibrasyonSertifikasiYukle_DosyaYukle_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog form = new OpenFileDialog()
+            using (OpenFileDialog fileDialog = new OpenFileDialog()
             {
                 Multiselect = true,
                 Filter = "PDF Dosyası | *.pdf"
             })
             {
-                if (form.ShowDialog() == DialogResult.OK)
+                if (fileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    AddFilesToGrid(form.FileNames);
+                    AddFilesToGrid(fileDialog.FileNames);
                 }
             }
         }
 
         private void bt_KalibrasyonSertifikasiYukle_KlasorYukle_Click(object sender, EventArgs e)
         {
-            using (FolderBrowserDialog form = new FolderBrowserDialog()
+            using (FolderBrowserDialog folderDialog = new FolderBrowserDialog()
             {
                 ShowNewFolderButton = false
             })
             {
-                if (form.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(form.SelectedPath))
+                if (folderDialog.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(folderDialog.SelectedPath))
                 {
                     // AllDirectories also picks up PDFs in every subfolder.
-                    AddFilesToGrid(Directory.GetFiles(form.SelectedPath, "*.pdf", SearchOption.AllDirectories));
+                    AddFilesToGrid(Directory.GetFiles(folderDialog.SelectedPath, "*.pdf", SearchOption.AllDirectories));
                 }
             }
         }
@@ -208,22 +208,21 @@ namespace AlroDex
             var client = new RestClient(Tools.GlobalConstants.apiURL);
             // The controller path is fixed. The action, token and company ids come from the call.
             // Values are sent as the JSON body.
-            var exeprequest = new RestRequest($"/{("KalibrasyonSertifikasi")}/{actionName}?tokenId={_tokenId}&sirketId={_sirketId}", Method.POST);
-            exeprequest.AddHeader("accept", "application/json");
-            exeprequest.AddJsonBody(values);
-            var exeResponse = client.Execute(exeprequest);
-            if (exeResponse.IsSuccessful)
+            var request = new RestRequest($"/KalibrasyonSertifikasi/{actionName}?tokenId={_tokenId}&sirketId={_sirketId}", Method.POST);
+            request.AddHeader("accept", "application/json");
+            request.AddJsonBody(values);
+            var response = client.Execute(request);
+            if (response.IsSuccessful)
             {
                 // An empty success body returns an empty string instead of being deserialized.
-                if (string.IsNullOrEmpty(exeResponse.Content))
+                if (string.IsNullOrEmpty(response.Content))
                 {
                     return "";
                 }
-                var exedeserializExe = new JsonDeserializer();
-                return exedeserializExe.Deserialize<string>(exeResponse);
+                return new JsonDeserializer().Deserialize<string>(response);
             }
             // A non-success response is raised with the Message value taken from its content.
-            throw new Exception(exeResponse.Content.GetValue("Message").ToString());
+            throw new Exception(response.Content.GetValue("Message").ToString());
         }
 
 

@@ -168,9 +168,9 @@ namespace AlroDex
 
                         // OrderBy is stable, so after the loop the last grouping field is the
                         // primary sort key and the earlier fields only break ties.
-                        foreach (var folder in _gruplamaAlani)
+                        foreach (var alanAdi in _gruplamaAlani)
                         {
-                            data = data.OrderBy(x => GetPropertyValue(x, folder)).ToList();
+                            data = data.OrderBy(x => GetPropertyValue(x, alanAdi)).ToList();
                         }
 
                         string rootPath = fbd.SelectedPath;
@@ -181,9 +181,9 @@ namespace AlroDex
                             {
                                 var tempPath = rootPath;
                                 int i = 0;
-                                foreach (var temp in _gruplamaAlani)
+                                foreach (var alanAdi in _gruplamaAlani)
                                 {
-                                    var folderValue = GetPropertyValue(item, temp)?.ToString();
+                                    var folderValue = GetPropertyValue(item, alanAdi)?.ToString();
                                     // Empty or null values are placed in a "Tanimsiz" folder so
                                     // the record still gets a path.
                                     if (string.IsNullOrEmpty(folderValue))
@@ -246,11 +246,6 @@ namespace AlroDex
             }
         }
 
-        private void doo()
-        {
-
-        }
-
         /// <summary>
         /// Downloads one certificate into path and writes the result into the current row's status
         /// cell and into the counters.
@@ -293,8 +288,7 @@ namespace AlroDex
             var fileStream = new FileStream(newPath, FileMode.CreateNew);
             try
             {
-                var downloader = _googleOps.DownloadAsync(_sirketId, "KalibrasyonSertifikasi", _sozlesmeId, fileName, fileStream, new Progress<Google.Apis.Download.IDownloadProgress>(OnDownloadProgress));
-                await downloader;
+                await _googleOps.DownloadAsync(_sirketId, "KalibrasyonSertifikasi", _sozlesmeId, fileName, fileStream, new Progress<Google.Apis.Download.IDownloadProgress>(OnDownloadProgress));
                 _basariliKayitSayisi++;
                 _cell.Value = "İndirme Tamamlandı";
                 _cell.Style.BackColor = Color.ForestGreen;
