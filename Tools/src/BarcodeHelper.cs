@@ -16,10 +16,10 @@ namespace Tools
                 // The pattern expects a data URL such as "data:image/png;base64,...."; the lazy
                 // type group stops at the first comma, so everything after it is treated as
                 // base64.
-                var base64 = Regex.Match(canvasData, @"data:image/(?<type>.+?),(?<data>.+)"); ;
+                var match = Regex.Match(canvasData, @"data:image/(?<type>.+?),(?<data>.+)");
                 // Input without a match yields an empty group, which decodes to no bytes and then
                 // fails when the bitmap is built.
-                byte[] bytes = Convert.FromBase64String(base64.Groups["data"].Value);
+                byte[] bytes = Convert.FromBase64String(match.Groups["data"].Value);
                 using (var imageStream = new MemoryStream(bytes))
                 {
                     var source = new BitmapLuminanceSource(new Bitmap(imageStream));
@@ -49,8 +49,7 @@ namespace Tools
                 Format = BarcodeFormat.CODE_128,
                 Options = new ZXing.Common.EncodingOptions { Height = height, Width = width, PureBarcode = pureBarcode, Margin = 10 }
             };
-            var barcode = writer.Write(data);
-            return barcode;
+            return writer.Write(data);
         }
 
         public static byte[] BarcodeRenderByte(string data, int height, int width, bool pureBarcode)

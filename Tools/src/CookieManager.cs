@@ -37,27 +37,27 @@ namespace Tools
 
         public static string GetUserToken()
         {
-            return GetCookie("__ut");
+            return GetCookie(GlobalConstants.UserTokenCookieName);
         }
 
         public static string GetMachineToken()
         {
-            return GetCookie("__mt");
+            return GetCookie(GlobalConstants.MachineTokenCookieName);
         }
 
         public static string GetUserCulture()
         {
-            return GetCookie("__uc");
+            return GetCookie(GlobalConstants.UserCultureCookieName);
         }
 
         public static void SetUserToken(string tokenId)
         {
-            AddCookie("__ut", tokenId);
+            AddCookie(GlobalConstants.UserTokenCookieName, tokenId);
         }
 
         public static void SetMachineToken(string tokenId)
         {
-            AddCookie("__mt", tokenId);
+            AddCookie(GlobalConstants.MachineTokenCookieName, tokenId);
         }
 
         public static void SetUserCulture(string lang)
@@ -73,7 +73,7 @@ namespace Tools
             // "en-US", which formatting under CurrentCulture needs.
             Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.CreateSpecificCulture(ci.Name);
             Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(ci.Name);
-            AddCookie("__uc", lang);
+            AddCookie(GlobalConstants.UserCultureCookieName, lang);
         }
     }
 }

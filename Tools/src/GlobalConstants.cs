@@ -74,13 +74,11 @@ namespace Tools {
         }
         
         public static string egitimURL() {
-            string baseUrl = "https://egitim.ledgerhub.example";
-            return string.Format("{0}", baseUrl);
+            return "https://egitim.ledgerhub.example";
         }
 
         public static string sysJobURL() {
-            string baseUrl = "https://sysjob.ledgerhub.example";
-            return string.Format("{0}", baseUrl);
+            return "https://sysjob.ledgerhub.example";
         }
 
         /// <summary>
