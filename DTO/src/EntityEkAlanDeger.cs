@@ -72,8 +72,7 @@ namespace DTO
                     {
                         // Each option becomes a value/text pair with both equal, e.g. "Red" gives
                         // {"val":"Red","txt":"Red"}.
-                        var obj = new { val = item, txt = item };
-                        secs.Add(obj);
+                        secs.Add(new { val = item, txt = item });
                     }
 
                     return Newtonsoft.Json.JsonConvert.SerializeObject(secs);

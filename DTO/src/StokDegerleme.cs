@@ -92,7 +92,7 @@ namespace DTO
         {
             get
             {
-                return this._Belge == null ? (string)null : this._Belge.Hesap_Adi;
+                return this._Belge == null ? null : this._Belge.Hesap_Adi;
             }
         }
         public virtual decimal? Belge_BirimFiyatKDVOncesi

@@ -48,8 +48,7 @@ namespace Localization
         //Helper functions
         internal static string GetValue(string value)
         {
-            var _rm = new ResourceManager(typeof(Names));
-            var resourceValue = _rm.GetString(value);
+            var resourceValue = new ResourceManager(typeof(Names)).GetString(value);
             // Unknown keys fall back to the raw code, so the result is never null here.
             if (resourceValue == null) resourceValue = value;
             return resourceValue;
@@ -57,8 +56,7 @@ namespace Localization
 
         internal static string GetValueUlke(string value)
         {
-            var _rm = new ResourceManager(typeof(NamesUlke));
-            var resourceValue = _rm.GetString(value);
+            var resourceValue = new ResourceManager(typeof(NamesUlke)).GetString(value);
             if (resourceValue == null) resourceValue = value;
             return resourceValue;
         }

@@ -23,8 +23,7 @@ namespace Localization
         //Helper functions
         internal static string GetValue(string value)
         {
-            var _rm = new ResourceManager(typeof(NamesUTS));
-            var resourceValue = _rm.GetString(value);
+            var resourceValue = new ResourceManager(typeof(NamesUTS)).GetString(value);
             // An unknown key is shown as the raw code.
             if (resourceValue == null) 
                 return value;

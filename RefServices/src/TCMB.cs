@@ -34,8 +34,8 @@ namespace RefServices
                         // The folder is yyyyMM and the file is ddMMyyyy. For 5 March 2024 this
                         // gives .../202403/05032024.xml; {3} repeats the month, and {0} is used
                         // twice for the year.
-                        string str = string.Format((ConfigurationManager.AppSettings["TCMBKurlarURL"] ?? "https://www.tcmb.gov.tr/kurlar/") + "{0:0000}{1:00}/{2:00}{3:00}{0:0000}.xml", tarih.Year, tarih.Month, tarih.Day, tarih.Month);
-                        var xDoc = XMLHelper.XDocFormString(_webClient.DownloadString(str));
+                        string url = string.Format((ConfigurationManager.AppSettings["TCMBKurlarURL"] ?? "https://www.tcmb.gov.tr/kurlar/") + "{0:0000}{1:00}/{2:00}{3:00}{0:0000}.xml", tarih.Year, tarih.Month, tarih.Day, tarih.Month);
+                        var xDoc = XMLHelper.XDocFormString(_webClient.DownloadString(url));
                         bool isCur = false;
                         foreach (XElement element in xDoc.Descendants("Currency"))
                         {
