@@ -129,12 +129,11 @@ namespace AlroDex
             byte[] data;
             using (var download = new System.IO.MemoryStream())
             {
-                var objectInfo = await storageService.Objects.Get(ConfigurationManager.AppSettings["bucket"], ConfigurationManager.AppSettings["folder"] + $"/{kalibrasyonDosyasi_Id}/{fileName}").ExecuteAsync();
-                // The object's size comes from the object's own metadata. It is
-                // the denominator of both the download and the upload percentages: 512,000 of
-                // 2,048,000 bytes shows %25.
-                _fileLength = (long)objectInfo.Size;
                 var request = storageService.Objects.Get(ConfigurationManager.AppSettings["bucket"], ConfigurationManager.AppSettings["folder"] + $"/{kalibrasyonDosyasi_Id}/{fileName}");
+                // The object's size comes from its metadata, read by the same request before the
+                // download. It is the denominator of both the download and the upload percentages:
+                // 512,000 of 2,048,000 bytes shows %25.
+                _fileLength = (long)(await request.ExecuteAsync()).Size;
                 request.MediaDownloader.ProgressChanged += aDownloadProgress => Invoke(new Action(() => OnDownloadProgress(aDownloadProgress)));
                 await request.DownloadAsync(download);
                 data = download.ToArray();
