@@ -6,8 +6,8 @@ namespace DTO
     public class BiyomedikalDemirbaslar : BaseEnvanter
     {
         /// <summary>
-        /// Sets the asset kind to Biyomedikal_Demirbaslar. There are no extra fields.
+        /// Sets the asset kind to BiyomedikalDemirbaslar. There are no extra fields.
         /// </summary>
-        public BiyomedikalDemirbaslar() : base(VarlikTuru.Biyomedikal_Demirbaslar) { }
+        public BiyomedikalDemirbaslar() : base(VarlikTuru.BiyomedikalDemirbaslar) { }
     }
 }

@@ -6,7 +6,7 @@ namespace DTO
     public class BiyomedikalDemirbaslarMetrikOlcumTanim : BaseEnvanterMetrikOlcumTanim
     {
         public BiyomedikalDemirbaslarMetrikOlcumTanim()
-            : base(Enums.VarlikTuru.Tip_Biyomedikal_Demirbas)
+            : base(Enums.VarlikTuru.BiyomedikalDemirbaslar)
         {
 
         }

@@ -6,9 +6,9 @@ namespace DTO
     public class Demirbaslar : BaseEnvanter
     {
         /// <summary>
-        /// Sets the asset kind to Demirbas. Only the base constructor receives it.
+        /// Sets the asset kind to Demirbaslar. Only the base constructor receives it.
         /// </summary>
-        public Demirbaslar() : base(VarlikTuru.Demirbas) { }
+        public Demirbaslar() : base(VarlikTuru.Demirbaslar) { }
  
     }
 }

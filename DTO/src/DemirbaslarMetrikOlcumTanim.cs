@@ -6,7 +6,7 @@ namespace DTO
     public class DemirbaslarMetrikOlcumTanim : BaseEnvanterMetrikOlcumTanim
     {
         public DemirbaslarMetrikOlcumTanim()
-            : base(Enums.VarlikTuru.Demirbas)
+            : base(Enums.VarlikTuru.Demirbaslar)
         {
         }
     }

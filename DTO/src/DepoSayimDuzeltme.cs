@@ -8,7 +8,7 @@ namespace DTO
     {
         public virtual string DepoSayim_Id { get; set; }
         public virtual string Urun_Id { get; set; }
-        public virtual DepoSayimGirisFisiDetay Cikis { get; set; }
+        public virtual DepoSayimCikisFisiDetay Cikis { get; set; }
         public virtual DepoSayimGirisFisiDetay Giris { get; set; }
     }
 }

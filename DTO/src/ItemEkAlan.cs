@@ -61,7 +61,7 @@ namespace DTO
     /// </summary>
     public class MuhasebeHesabiEkAlan : AbsItemEkAlan
     {
-        public MuhasebeHesabiEkAlan() : base(ItemTipi.Muhasebe)
+        public MuhasebeHesabiEkAlan() : base(ItemTipi.MuhasebeHesabi)
         {
         }
     }

@@ -80,7 +80,7 @@ namespace DTO
 
     public class MuhasebeHesabiEkAlanDeger : AbsItemEkAlanDeger
     {
-        public MuhasebeHesabiEkAlanDeger() : base(ItemTipi.MuhasebeHesap)
+        public MuhasebeHesabiEkAlanDeger() : base(ItemTipi.MuhasebeHesabi)
         {
         }
     }

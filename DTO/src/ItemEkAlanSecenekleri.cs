@@ -63,7 +63,7 @@ namespace DTO
     /// </summary>
     public class MuhasebeHesabiEkAlanSecenek : AbsItemEkAlanSecenek
     {
-        public MuhasebeHesabiEkAlanSecenek() : base(ItemTipi.Muhasebe)
+        public MuhasebeHesabiEkAlanSecenek() : base(ItemTipi.MuhasebeHesabi)
         {
         }
     }

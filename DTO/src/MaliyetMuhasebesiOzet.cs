@@ -60,10 +60,9 @@ namespace DTO
         /// </summary>
         public virtual decimal MiktarToplamGiris { get { return MiktarDevir + MiktarSatinAlma + MiktarSatisIadesi + MiktarUretimGiris + MiktarMaliyetArttiran - MiktarSatinAlmaIadesi; } }
         /// <summary>
-        /// Exits are sales, production out and cost-decreasing moves; MiktarSarf is not counted
-        /// here.
+        /// Exits are sales, production out, cost-decreasing moves and consumption.
         /// </summary>
-        public virtual decimal MiktarToplamCikis { get { return MiktarSatis + MiktarUretimCikis + MiktarMaliyetAzaltan; } }
+        public virtual decimal MiktarToplamCikis { get { return MiktarSatis + MiktarUretimCikis + MiktarMaliyetAzaltan + MiktarSarf; } }
         /// <summary>
         /// Computed closing quantity, e.g. 13 in and 4 out gives 9. MiktarDonemSonu is stored
         /// separately.
@@ -94,7 +93,7 @@ namespace DTO
         /// </summary>
         public virtual decimal TutarToplamGiris { get { return TutarDevir + TutarSatinAlma + TutarSatisIadesi + TutarUretimGiris + TutarMaliyetArttiran + TutarUretimSabitGider - TutarSatinAlmaIadesi; } set { } }
         /// <summary>
-        /// Unlike the quantity side, TutarSarf counts as an exit here.
+        /// As on the quantity side, TutarSarf counts as an exit here.
         /// </summary>
         public virtual decimal TutarToplamCikis { get { return TutarSatis + TutarUretimCikis + TutarMaliyetAzaltan + TutarSarf; } }
         public virtual decimal TutarDonemSonuHesap { get { return TutarToplamGiris - TutarToplamCikis; } }

@@ -6,7 +6,7 @@ namespace DTO
     public class TasitlarMetrikOlcumTanim : BaseEnvanterMetrikOlcumTanim
     {
         public TasitlarMetrikOlcumTanim()
-            : base(Enums.VarlikTuru.Tasit)
+            : base(Enums.VarlikTuru.Tasitlar)
         {
 
         }

@@ -6,9 +6,9 @@ namespace DTO
     public class TesisMakineveCihazlar : BaseEnvanter
     {
         /// <summary>
-        /// Sets the asset kind to TesisMakine_Cihaz. Only the base constructor receives it.
+        /// Sets the asset kind to TesisMakineveCihazlar. Only the base constructor receives it.
         /// </summary>
-        public TesisMakineveCihazlar() : base(VarlikTuru.TesisMakine_Cihaz) { }
+        public TesisMakineveCihazlar() : base(VarlikTuru.TesisMakineveCihazlar) { }
  
     }
 }

@@ -6,7 +6,7 @@ namespace DTO
     public class TesisMakineveCihazlarMetrikOlcumTanim : BaseEnvanterMetrikOlcumTanim
     {
         public TesisMakineveCihazlarMetrikOlcumTanim()
-            : base(Enums.VarlikTuru.Tesis_Makine_Cihaz)
+            : base(Enums.VarlikTuru.TesisMakineveCihazlar)
         {
         }
     }

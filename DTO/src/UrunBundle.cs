@@ -19,11 +19,7 @@ namespace DTO
         #region Properties
         public virtual string UrunBundle_Id { get; set; }
 
-        /// <summary>
-        /// Here too Urun_Id replaces Id, so one detail row's key is the product Id. Two bundles
-        /// holding the same product would therefore share a key.
-        /// </summary>
-        public virtual string Urun_Id { get { return Id; } set { Id = value; } }
+        public virtual string Urun_Id { get; set; }
         public virtual string Urun_Kodu { get; set; }
         public virtual string Urun_Adi { get; set; }
         public virtual Enums.ItemBirim Urun_Birim { get; set; }

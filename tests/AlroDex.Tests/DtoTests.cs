@@ -129,6 +129,40 @@ namespace AlroDex.Tests
         }
 
         [Fact]
+        public void RecordsOfOneKindCarryTheKindOfTheirRelatedRecords()
+        {
+            Assert.Equal(new DemirbaslarArizaKaydi().VarlikTuru, new Demirbaslar().VarlikTuru);
+            Assert.Equal(new DemirbaslarArizaKaydi().VarlikTuru, new DemirbaslarMetrikOlcumTanim().VarlikTuru);
+            Assert.Equal(new TasitlarArizaKaydi().VarlikTuru, new TasitlarMetrikOlcumTanim().VarlikTuru);
+            Assert.Equal(new TesisMakineveCihazlarArizaKaydi().VarlikTuru, new TesisMakineveCihazlar().VarlikTuru);
+            Assert.Equal(new TesisMakineveCihazlarArizaKaydi().VarlikTuru, new TesisMakineveCihazlarMetrikOlcumTanim().VarlikTuru);
+            Assert.Equal(new BiyomedikalDemirbaslarArizaKaydi().VarlikTuru, new BiyomedikalDemirbaslar().VarlikTuru);
+            Assert.Equal(new BiyomedikalDemirbaslarArizaKaydi().VarlikTuru, new BiyomedikalDemirbaslarMetrikOlcumTanim().VarlikTuru);
+
+            var hesap = new MuhasebeHesabi().ItemTipi;
+            Assert.Equal(hesap, new MuhasebeHesabiEkAlan().ItemTipi);
+            Assert.Equal(hesap, new MuhasebeHesabiEkAlanSecenek().ItemTipi);
+            Assert.Equal(hesap, new MuhasebeHesabiEkAlanDeger().ItemTipi);
+        }
+
+        [Fact]
+        public void ClosingQuantityTakesConsumptionOutLikeTheAmount()
+        {
+            var ozet = new MaliyetMuhasebesiOzet { MiktarDevir = 10, MiktarSatinAlma = 5, MiktarSatis = 4, MiktarSarf = 3, TutarDevir = 1000, TutarSatinAlma = 500, TutarSatis = 400, TutarSarf = 300 };
+            Assert.Equal(8m, ozet.MiktarDonemSonuHesap);
+            Assert.Equal(800m, ozet.TutarDonemSonuHesap);
+        }
+
+        [Fact]
+        public void BundleLinesOfOneProductKeepTheirOwnKeys()
+        {
+            var birinci = new UrunBundleDetay { Id = IdFactory.GetId, UrunBundle_Id = "B1", Urun_Id = "U1", Miktar = 2 };
+            var ikinci = new UrunBundleDetay { Id = IdFactory.GetId, UrunBundle_Id = "B2", Urun_Id = "U1", Miktar = 1 };
+            Assert.NotEqual(birinci.Id, ikinci.Id);
+            Assert.Equal("U1", ikinci.Urun_Id);
+        }
+
+        [Fact]
         public void CertificateAndAgingReportSurviveJson()
         {
             var sertifika = new KalibrasyonSertifikasi
