@@ -69,10 +69,15 @@ namespace RefServices
                         }
                         success = true;
                     }
+                    catch (WebException ex) when ((ex.Response as HttpWebResponse)?.StatusCode != HttpStatusCode.NotFound)
+                    {
+                        // No connection or a server error is the caller's to report.
+                        throw;
+                    }
                     catch (Exception)
                     {
-                        // Any failure, such as a missing file for a holiday or weekend or a parse
-                        // error, moves on to the previous day.
+                        // A missing file for a holiday or weekend, or a parse error, moves on to
+                        // the previous day.
                         kurlar.Clear();
                         tarih = tarih.AddDays(-1);
                     }

@@ -11,7 +11,7 @@ namespace AlroDex.Tests
     /// <summary>Starts the stand-in servers once for every test that needs them (App.config points the libraries at them).</summary>
     public class HostsFixture : IDisposable
     {
-        public HostServer Host { get; private set; }
+        public HostServer Host { get; set; }
 
         public HostsFixture()
         {

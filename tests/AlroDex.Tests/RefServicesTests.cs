@@ -1,7 +1,10 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Net;
 using System.Threading;
+using System.Threading.Tasks;
+using Hosts;
 using Enums;
 using RefServices;
 using Xunit;
@@ -12,6 +15,13 @@ namespace AlroDex.Tests
     [Collection("hosts")]
     public class RefServicesTests
     {
+        readonly HostsFixture _hosts;
+
+        public RefServicesTests(HostsFixture hosts)
+        {
+            _hosts = hosts;
+        }
+
         [Fact]
         public void CitizenCheckMatchesNamesAndBirthYear()
         {
@@ -79,6 +89,23 @@ namespace AlroDex.Tests
             Assert.Equal(kurlar.Count, kurlar.Select(k => k.ParaBirimi).Distinct().Count());
             Assert.All(kurlar, k => Assert.Equal(new DateTime(2025, 4, 2), k.Tarih));
             Assert.Equal(37.9781m, kurlar.Single(k => k.ParaBirimi == ParaBirimi.USD).DovizAlis);
+        }
+
+        [Fact]
+        public void RatesFailWhenTheBankCannotBeReached()
+        {
+            var host = _hosts.Host;
+            host.Dispose();
+            try
+            {
+                var istek = Task.Run(() => new TCMB().GetByDate(new DateTime(2025, 3, 28)));
+                Assert.Same(istek, Task.WhenAny(istek, Task.Delay(TimeSpan.FromSeconds(20))).Result);
+                Assert.IsType<WebException>(istek.Exception.InnerException);
+            }
+            finally
+            {
+                _hosts.Host = HostServer.Start(host.Port, host.DataDir, host.StoreDir);
+            }
         }
     }
 }
