@@ -482,9 +482,7 @@ namespace Enums
     {
         Hizmet,
         MalHizmet,
-        Muhasebe,
         MuhasebeHesabi,
-        MuhasebeHesap,
         SabitKiymet,
         Stok,
         Urun
@@ -896,14 +894,9 @@ namespace Enums
     {
         BiyomedikalDemirbaslar,
         Biyomedikal_Demirbaslar,
-        Demirbas,
         Demirbaslar,
-        Tasit,
         Tasitlar,
-        TesisMakine_Cihaz,
-        TesisMakineveCihazlar,
-        Tesis_Makine_Cihaz,
-        Tip_Biyomedikal_Demirbas
+        TesisMakineveCihazlar
     }
 
     public enum YakinlikDerecesi { }
